@@ -15,6 +15,15 @@ namespace Farm_Utilities
         /// </summary>
         public int Status = -1;
         public int RowNumber = -1;
+
+        /// <summary>
+        /// Named Status codes. They are int constants, so that they compare equal to Status.
+        /// </summary>
+        public static class Statuses
+        {
+            public const int Finished = 2;
+        }
+
         private bool _IsSelected;
 
         public bool IsSelected{
@@ -72,6 +81,7 @@ namespace Farm_Utilities
         private void pnlIrriRowEnd_Click(object sender, EventArgs e)
         {
             Status = 2;
+            FinishTime = DateTime.Now;
             SetIrriRowStatus();
 
         }  
@@ -112,9 +122,8 @@ namespace Farm_Utilities
                     pnlIrriRowStart.BackColor = colorInit;
                     pnlIrriRowMid.BackColor = colorInit;
                     pnlIrriRowEnd.BackColor = colorEnd;
-                    // Every call with Status 2 stamps a new FinishTime, so clicking the end panel
-                    // again moves it forward.
-                    FinishTime = DateTime.Now;
+                    // Shows the FinishTime that the end panel's click stamped, or that a saved
+                    // block was loaded with.
                     lblTimeFinished.Text = FinishTime.ToString();
                     break;
             }

@@ -70,14 +70,20 @@ namespace Farm_Utilities
 			lb.Items.Clear();
 			lb.BeginUpdate();
 			for(int i = 0; i<Records.plantings.Count; i++){
-				System.Text.StringBuilder s = new System.Text.StringBuilder();
-				s.Append(Records.plantings[i].Date.ToShortDateString().PadLeft(10));
-				s.Append(" | ");
-				s.Append(Records.plantings[i].Grower.PadRight(60));
-				// The StringBuilder itself is stored; the list box shows its ToString text.
-				lb.Items.Add(s);
+				lb.Items.Add(ListLine(Records.plantings[i].Date, Records.plantings[i].Grower));
 			}
 			lb.EndUpdate();
+		}
+		/// <summary>
+		/// A list box line, date | name, as the Manage tabs of every screen show their records.
+		/// </summary>
+		public static System.Text.StringBuilder ListLine(DateTime date, string name){
+			System.Text.StringBuilder s = new System.Text.StringBuilder();
+			s.Append(date.ToShortDateString().PadLeft(10));
+			s.Append(" | ");
+			s.Append(name.PadRight(60));
+			// The StringBuilder itself is stored; the list box shows its ToString text.
+			return s;
 		}
 		public static void RemovePlanting(int index){
 					Records.plantings.RemoveAt(index);

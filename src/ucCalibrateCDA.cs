@@ -69,10 +69,24 @@ namespace Farm_Utilities
         private TextBox txtSwath;
         private TextBox txtTot;
         private TextBox txtVolume;
+        private Calibrations.CalType _CalType;
 
-        public ucCalibrateCDA()
+        public ucCalibrateCDA() : this(Calibrations.CalType.CDA, "CDA CAL - ")
+        {
+        }
+
+        /// <summary>
+        /// The Area and Canopy screens are this screen for their own CalType: it saves, lists,
+        /// loads and deletes only the calibrations of that type, under their own header.
+        /// </summary>
+        protected ucCalibrateCDA(Calibrations.CalType calType, string head)
         {
             this.InitializeComponent();
+            this._CalType = calType;
+            this.lblHead.Text = head;
+            // A longer header moves the calibration's name along, so neither is cut short.
+            this.lblHead.Width = this.lblHead.PreferredWidth;
+            this.lblCalName.Left = this.lblHead.Right;
         }
 
         private void cbClear_Click(object sender, EventArgs e)
@@ -86,10 +100,10 @@ namespace Farm_Utilities
             this.pb.Value = 0;
             if (this.txtName.Text.Length > 0)
             {
-                // Convert throws on non-numeric text. Outlets must be a whole number. CalType 1
-                // pairs with the CDA filter used for the list.
+                // Convert throws on non-numeric text. Outlets must be a whole number. The screen's
+                // own CalType pairs with the filter used for its list.
                 Calibration calibration = new Calibration {
-                    CalType = 1,
+                    CalType = (int)this._CalType,
                     Date = this.dtp.Value,
                     Name = this.txtName.Text,
                     Outlets = Convert.ToInt32(this.txtOutlets.Text),
@@ -101,7 +115,7 @@ namespace Farm_Utilities
                 // Add, then refill the list, then persist. The list reflects the new entry even
                 // while the save reports progress.
                 Records.calibrations.Add(calibration);
-                Calibrations.FillListBox(this.lb, Calibrations.CalType.CDA);
+                Calibrations.FillListBox(this.lb, this._CalType);
                 XML.Save(this.pb);
             }
             else
@@ -291,6 +305,7 @@ namespace Farm_Utilities
             this.txtKmHr.TabIndex = 1;
             this.txtKmHr.Text = "0";
             this.txtKmHr.KeyUp += new KeyEventHandler(this.txtKmHr_KeyUp);
+            this.txtKmHr.KeyPress += new KeyPressEventHandler(this.txtKmHr_KeyPress);
             this.label10.BackColor = Color.WhiteSmoke;
             this.label10.Location = new Point(60, 6);
             this.label10.Name = "label10";
@@ -412,6 +427,7 @@ namespace Farm_Utilities
             this.txtVolume.TabIndex = 12;
             this.txtVolume.Text = "0";
             this.txtVolume.KeyUp += new KeyEventHandler(this.txtVolume_KeyUp);
+            this.txtVolume.KeyPress += new KeyPressEventHandler(this.txtVolume_KeyPress);
             this.label9.BackColor = Color.WhiteSmoke;
             this.label9.Location = new Point(6, 6);
             this.label9.Name = "label9";
@@ -576,14 +592,14 @@ namespace Farm_Utilities
 
         private void miDelete_Click(object sender, EventArgs e)
         {
-            string name = Calibrations.GetCalibration(this.lb.SelectedIndex, Calibrations.CalType.CDA).Name;
+            string name = Calibrations.GetCalibration(this.lb.SelectedIndex, this._CalType).Name;
             if (MessageBox.Show("Delete the calibration?", App.Name(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
             {
                 // Remove by the same selected index that was read above, then save, then refill,
                 // so the list rows match the stored order again.
-                Calibrations.RemoveCalibration(this.lb.SelectedIndex, Calibrations.CalType.CDA);
+                Calibrations.RemoveCalibration(this.lb.SelectedIndex, this._CalType);
                 XML.Save(this.pb);
-                Calibrations.FillListBox(this.lb, Calibrations.CalType.CDA);
+                Calibrations.FillListBox(this.lb, this._CalType);
             }
         }
 
@@ -593,7 +609,7 @@ namespace Farm_Utilities
             // reset. Setting output and outlets below re-fires TextChanged, which rebuilds the
             // total.
             this.ClearAllFields();
-            Calibration calibration = Calibrations.GetCalibration(this.lb.SelectedIndex, Calibrations.CalType.CDA);
+            Calibration calibration = Calibrations.GetCalibration(this.lb.SelectedIndex, this._CalType);
             this.lblCalName.Text = calibration.Name;
             this.txtOutput.Text = calibration.Output.ToString();
             this.txtOutlets.Text = calibration.Outlets.ToString();
@@ -726,7 +742,7 @@ namespace Farm_Utilities
                 // The list is only filled when it is empty. Save and delete refill it themselves.
                 if (this.lb.Items.Count.Equals(0))
                 {
-                    Calibrations.FillListBox(this.lb, Calibrations.CalType.CDA);
+                    Calibrations.FillListBox(this.lb, this._CalType);
                 }
             }
         }

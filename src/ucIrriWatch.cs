@@ -306,16 +306,16 @@ namespace Farm_Utilities
             // non-zero, and the plural "s" is added only when it is above one.
             if (ts.Days > 0)
                 lblAverageTime.Text = ts.Days.ToString() + " Day";
-            if (ts.Days > 1)
-                lblAverageTime.Text += "s ";
+            if (ts.Days > 0)
+                lblAverageTime.Text += ts.Days > 1 ? "s " : " ";
             if (ts.Hours > 0)
                 lblAverageTime.Text += ts.Hours + " Hour";
-            if (ts.Hours > 1)
-                lblAverageTime.Text += "s ";
+            if (ts.Hours > 0)
+                lblAverageTime.Text += ts.Hours > 1 ? "s " : " ";
             if (ts.Minutes > 0)
                 lblAverageTime.Text += ts.Minutes + " Min";
-            if (ts.Minutes > 1)
-                lblAverageTime.Text += "s ";
+            if (ts.Minutes > 0)
+                lblAverageTime.Text += ts.Minutes > 1 ? "s " : " ";
             if (ts.Seconds > 0)
                 lblAverageTime.Text += ts.Seconds + " Sec";
             if (ts.Seconds > 1)

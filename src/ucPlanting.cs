@@ -573,6 +573,7 @@ namespace Farm_Utilities
 			this.txtMaleSplit3Day.TabIndex = 69;
 			this.txtMaleSplit3Day.Text = "0";
 			this.txtMaleSplit3Day.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtMaleSplit3Day.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemaleDay_KeyPress);
 			// 
 			// txtMaleSplit2Day
 			// 
@@ -583,6 +584,7 @@ namespace Farm_Utilities
 			this.txtMaleSplit2Day.TabIndex = 68;
 			this.txtMaleSplit2Day.Text = "0";
 			this.txtMaleSplit2Day.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtMaleSplit2Day.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemaleDay_KeyPress);
 			// 
 			// txtMaleSplit1Day
 			// 
@@ -593,6 +595,7 @@ namespace Farm_Utilities
 			this.txtMaleSplit1Day.TabIndex = 67;
 			this.txtMaleSplit1Day.Text = "0";
 			this.txtMaleSplit1Day.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtMaleSplit1Day.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemaleDay_KeyPress);
 			// 
 			// txtFemaleSplitDay
 			// 
@@ -603,6 +606,7 @@ namespace Farm_Utilities
 			this.txtFemaleSplitDay.TabIndex = 66;
 			this.txtFemaleSplitDay.Text = "0";
 			this.txtFemaleSplitDay.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtFemaleSplitDay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemaleDay_KeyPress);
 			// 
 			// label8
 			// 
@@ -620,6 +624,7 @@ namespace Farm_Utilities
 			this.txtMaleSplit3Perc.TabIndex = 65;
 			this.txtMaleSplit3Perc.Text = "0";
 			this.txtMaleSplit3Perc.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtMaleSplit3Perc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemalePerc_KeyPress);
 			// 
 			// txtMaleSplit2Perc
 			// 
@@ -630,6 +635,7 @@ namespace Farm_Utilities
 			this.txtMaleSplit2Perc.TabIndex = 64;
 			this.txtMaleSplit2Perc.Text = "0";
 			this.txtMaleSplit2Perc.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtMaleSplit2Perc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemalePerc_KeyPress);
 			// 
 			// txtMaleSplit1Perc
 			// 
@@ -640,6 +646,7 @@ namespace Farm_Utilities
 			this.txtMaleSplit1Perc.TabIndex = 63;
 			this.txtMaleSplit1Perc.Text = "0";
 			this.txtMaleSplit1Perc.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtMaleSplit1Perc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemalePerc_KeyPress);
 			// 
 			// txtFemaleSplitPerc
 			// 
@@ -650,6 +657,7 @@ namespace Farm_Utilities
 			this.txtFemaleSplitPerc.TabIndex = 62;
 			this.txtFemaleSplitPerc.Text = "0";
 			this.txtFemaleSplitPerc.LostFocus += new System.EventHandler(this.txtFemaleSplitDay_LostFocus);
+			this.txtFemaleSplitPerc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFemalePerc_KeyPress);
 			// 
 			// tabPage2
 			// 
