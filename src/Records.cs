@@ -1,5 +1,3 @@
-using System;
-
 namespace Farm_Utilities
 {
 	/// <summary>
