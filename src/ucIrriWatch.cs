@@ -305,17 +305,11 @@ namespace Farm_Utilities
             // Builds a text such as "1 Day 2 Hours 5 Mins". A part is shown only when it is
             // non-zero, and the plural "s" is added only when it is above one.
             if (ts.Days > 0)
-                lblAverageTime.Text = ts.Days.ToString() + " Day";
-            if (ts.Days > 0)
-                lblAverageTime.Text += ts.Days > 1 ? "s " : " ";
+                lblAverageTime.Text = ts.Days.ToString() + " Day" + (ts.Days > 1 ? "s " : " ");
             if (ts.Hours > 0)
-                lblAverageTime.Text += ts.Hours + " Hour";
-            if (ts.Hours > 0)
-                lblAverageTime.Text += ts.Hours > 1 ? "s " : " ";
+                lblAverageTime.Text += ts.Hours + " Hour" + (ts.Hours > 1 ? "s " : " ");
             if (ts.Minutes > 0)
-                lblAverageTime.Text += ts.Minutes + " Min";
-            if (ts.Minutes > 0)
-                lblAverageTime.Text += ts.Minutes > 1 ? "s " : " ";
+                lblAverageTime.Text += ts.Minutes + " Min" + (ts.Minutes > 1 ? "s " : " ");
             if (ts.Seconds > 0)
                 lblAverageTime.Text += ts.Seconds + " Sec";
             if (ts.Seconds > 1)
