@@ -256,13 +256,18 @@ namespace Farm_Utilities
                         // at WriteEndElement still counts the record.
                         pb.Value += 1; pb.Update();
 	                }                    
-                    tw.WriteEndElement();
                 }
                 catch (Exception e)
                 {
-                    // A failing record is reported and skipped, and the loop goes on with the next
-                    // one.
+                    // A failing record is reported, keeps only the fields written before the
+                    // failure, and the loop goes on with the next one.
                     MessageBox.Show("Unable to save calibration: " + c.Name + "\n" + e.Message, "WriteXMLCalibrations");
+                }
+                finally
+                {
+                    // The record's element is closed even when one of its fields fails, so the
+                    // next record is not written inside it.
+                    tw.WriteEndElement();
                 }
             }
         }
@@ -312,11 +317,14 @@ namespace Farm_Utilities
 	                {
                         pb.Value += 1; pb.Update();
 	                } 
-                    tw.WriteEndElement();
                 }
                 catch (Exception e)
                 {
                     MessageBox.Show("Unable to save planting: " + p.Grower + "\n" + e.Message, "WriteXMLPlantings");
+                }
+                finally
+                {
+                    tw.WriteEndElement();
                 }
             }
         }
@@ -350,11 +358,14 @@ namespace Farm_Utilities
 	                {
                         pb.Value += 1; pb.Update();
 	                } 
-                    tw.WriteEndElement();
                 }
                 catch (Exception e)
                 {
                     MessageBox.Show("Unable to save irrigation: " + i.Name + "\n" + e.Message, "WriteXMLIrrigations");
+                }
+                finally
+                {
+                    tw.WriteEndElement();
                 }
             }
         }

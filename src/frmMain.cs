@@ -77,10 +77,9 @@ namespace Farm_Utilities
         /// </summary>
         private void frmMain_Load(object sender, EventArgs e)
         {
+            XML.Load();
             _About = new ucAbout();
             this.Controls.Add(_About);
-            
-            XML.Load();
         }
 
         private void miCalCanopy_Click(object sender, EventArgs e)

@@ -100,23 +100,31 @@ namespace Farm_Utilities
             this.pb.Value = 0;
             if (this.txtName.Text.Length > 0)
             {
-                // Convert throws on non-numeric text. Outlets must be a whole number. The screen's
-                // own CalType pairs with the filter used for its list.
-                Calibration calibration = new Calibration {
-                    CalType = (int)this._CalType,
-                    Date = this.dtp.Value,
-                    Name = this.txtName.Text,
-                    Outlets = Convert.ToInt32(this.txtOutlets.Text),
-                    Output = Convert.ToDouble(this.txtOutput.Text),
-                    SpeedKmPerHr = Convert.ToDouble(this.txtKmHr.Text),
-                    SpeedSecPer100 = Convert.ToDouble(this.txtSec100m.Text),
-                    Swath = Convert.ToDouble(this.txtSwath.Text)
-                };
-                // Add, then refill the list, then persist. The list reflects the new entry even
-                // while the save reports progress.
-                Records.calibrations.Add(calibration);
-                Calibrations.FillListBox(this.lb, this._CalType);
-                XML.Save(this.pb);
+                try
+                {
+                    // Convert throws on non-numeric text, which is reported and saves nothing.
+                    // Outlets must be a whole number. The screen's own CalType pairs with the
+                    // filter used for its list.
+                    Calibration calibration = new Calibration {
+                        CalType = (int)this._CalType,
+                        Date = this.dtp.Value,
+                        Name = this.txtName.Text,
+                        Outlets = Convert.ToInt32(this.txtOutlets.Text),
+                        Output = Convert.ToDouble(this.txtOutput.Text),
+                        SpeedKmPerHr = Convert.ToDouble(this.txtKmHr.Text),
+                        SpeedSecPer100 = Convert.ToDouble(this.txtSec100m.Text),
+                        Swath = Convert.ToDouble(this.txtSwath.Text)
+                    };
+                    // Add, then refill the list, then persist. The list reflects the new entry
+                    // even while the save reports progress.
+                    Records.calibrations.Add(calibration);
+                    Calibrations.FillListBox(this.lb, this._CalType);
+                    XML.Save(this.pb);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Unable to save calibration: " + this.txtName.Text + "\n" + ex.Message, App.Name());
+                }
             }
             else
             {
@@ -129,11 +137,18 @@ namespace Farm_Utilities
             this.lblTotalOutput.Text = this.txtTot.Text;
             this.lblTotalSpeed.Text = this.txtKmHr.Text;
             this.lblTotalSwath.Text = this.txtSwath.Text;
-            // Rate is total output per minute × 10 ÷ swath (m) ÷ speed (km/h), rounded to 3
-            // places. For example, 3 × 10 ÷ 1.5 ÷ 4 = 5. Nothing here is caught, so text that will
-            // not parse throws out of the tab-change handler. A zero swath or speed divides into
-            // Infinity or NaN rather than throwing.
-            this.lblCalQuantity.Text = Convert.ToString(Math.Round((double) ((((double.Parse(this.txtTot.Text) * 10.0) / double.Parse(this.txtSwath.Text)) / double.Parse(this.txtKmHr.Text))), 3));
+            try
+            {
+                // Rate per hectare is total output per minute × 600 ÷ swath (m) ÷ speed (km/h),
+                // rounded to 3 places. For example, 3 × 600 ÷ 1.5 ÷ 4 = 300. Text that will not
+                // parse shows "0". A zero swath or speed divides into Infinity or NaN rather than
+                // throwing.
+                this.lblCalQuantity.Text = Convert.ToString(Math.Round((double) ((((double.Parse(this.txtTot.Text) * 600.0) / double.Parse(this.txtSwath.Text)) / double.Parse(this.txtKmHr.Text))), 3));
+            }
+            catch(Exception)
+            {
+                this.lblCalQuantity.Text = "0";
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -592,6 +607,9 @@ namespace Farm_Utilities
 
         private void miDelete_Click(object sender, EventArgs e)
         {
+            // Load and Delete do nothing while no line of the list is selected.
+            if (this.lb.SelectedIndex < 0)
+                return;
             string name = Calibrations.GetCalibration(this.lb.SelectedIndex, this._CalType).Name;
             if (MessageBox.Show("Delete the calibration?", App.Name(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
             {
@@ -605,6 +623,8 @@ namespace Farm_Utilities
 
         private void miLoad_Click(object sender, EventArgs e)
         {
+            if (this.lb.SelectedIndex < 0)
+                return;
             // Clear first, so that fields the record does not hold (total, volume, area) are
             // reset. Setting output and outlets below re-fires TextChanged, which rebuilds the
             // total.

@@ -90,6 +90,9 @@ namespace Farm_Utilities
             // The text was already checked by TryParse above, so this conversion gets a positive
             // count.
             _IrriRowCollection = new IrriRowCollection(System.Convert.ToInt32(txtNumerOfRows.Text));
+            // A new block is shown from its first row, in order.
+            _Offset = 0;
+            _IrriRowCollectionReversed = false;
             _IrriRowCollection.IrriRowStatusChanged += new EventHandler(this.OnIrriRowStatusChanged);
             FillPaddockWithIrriRows();
             Cursor.Current = Cursors.Default;
@@ -213,6 +216,9 @@ namespace Farm_Utilities
 		
         private void miDelete_Click(object sender, System.EventArgs e)
         {
+            // Load and Delete do nothing while no line of the list is selected.
+            if (lb.SelectedIndex < 0)
+                return;
             if (MessageBox.Show("Delete the irrigation?", App.Name(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)==DialogResult.OK)
             {
                 // Removes by list position, so the list order must match the stored irrigations.
@@ -227,13 +233,18 @@ namespace Farm_Utilities
             try
             {
                 pb.Value = 0;
+                // Only a block that was created or loaded has rows to save.
+                if (_IrriRowCollection == null)
+                {
+                    MessageBox.Show("You need at least one row for the block", App.Name(), MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                    return;
+                }
                 if (txtBlockName.Text.Length > 0)
                 {
                     Irrigation irrigation = new Irrigation();
                     irrigation.Name = txtBlockName.Text;
                     irrigation.Date = DateTime.Now;
-                    // Stores a reference to the current row collection, not a copy, so it may be
-                    // null if no block was created or loaded.
+                    // Stores a reference to the current row collection, not a copy.
                     irrigation.Rows = _IrriRowCollection;
                     Records.irrigations.Add(irrigation);
                     Irrigations.FillListBox(lb);
@@ -244,8 +255,9 @@ namespace Farm_Utilities
                     MessageBox.Show("Please provide a name for the block.", App.Name(), MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 }
             }
-            catch(Exception)
+            catch(Exception ex)
             {
+                MessageBox.Show("Unable to save irrigation: " + txtBlockName.Text + "\n" + ex.Message, App.Name());
             }
         }
 
@@ -319,13 +331,14 @@ namespace Farm_Utilities
 
         private void miLoad_Click(object sender, System.EventArgs e)
         {
+            if (lb.SelectedIndex < 0)
+                return;
             Cursor.Current = Cursors.WaitCursor;
             // Loaded rows are copied into a new collection and the handler is subscribed again, so
             // auto-scroll works on loaded blocks the same way as on new ones.
             _IrriRowCollection = new IrriRowCollection();
             _IrriRowCollection.SelectedIndex = -1;
-            // Relies on a list item being selected. lb.SelectedIndex is used as an index into
-            // Records.irrigations.
+            // lb.SelectedIndex is used as an index into Records.irrigations.
             foreach (IrriRow row in Records.irrigations[lb.SelectedIndex].Rows)
             {
                 // Refreshes each stored row's status before it is added.
@@ -333,6 +346,10 @@ namespace Farm_Utilities
                 _IrriRowCollection.AddIrriRow(row);
             }
             _IrriRowCollection.IrriRowStatusChanged += new EventHandler(this.OnIrriRowStatusChanged);
+            // A loaded block is shown from its first row; it was saved reversed when its rows run
+            // down.
+            _Offset = 0;
+            _IrriRowCollectionReversed = _IrriRowCollection.Count > 1 && _IrriRowCollection[0].RowNumber > _IrriRowCollection[1].RowNumber;
             txtBlockName.Text = Records.irrigations[lb.SelectedIndex].Name;
             txtNumerOfRows.Text = Records.irrigations[lb.SelectedIndex].Rows.Count.ToString();
             lblGrower.Text = txtBlockName.Text;

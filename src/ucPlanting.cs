@@ -1200,7 +1200,7 @@ namespace Farm_Utilities
 			{
 				pb.Value = 0;
 				// Only an empty grower blocks the save. A conversion failure on any numeric box
-				// throws into the catch below, and the record is silently not added.
+				// throws into the catch below, which reports it, and the record is not added.
 				if (txtGrower.Text.Length > 0)
 				{
 					Planting p = new Planting();
@@ -1252,13 +1252,17 @@ namespace Farm_Utilities
 					MessageBox.Show("Please provide a name for the grower.", App.Name(), MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
             {
+				MessageBox.Show("Unable to save planting: " + txtGrower.Text + "\n" + ex.Message, App.Name());
             }
 		}
 
 		private void miDelete_Click(object sender, System.EventArgs e)
 		{
+			// Load and Delete do nothing while no line of the list is selected.
+			if (lb.SelectedIndex < 0)
+				return;
 			if (MessageBox.Show("Delete the planting?", App.Name(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
 			{
 				// Relies on list box positions matching Records.plantings indexes. The file is
@@ -1271,6 +1275,8 @@ namespace Farm_Utilities
 
 		private void miLoad_Click(object sender, System.EventArgs e)
 		{
+			if (lb.SelectedIndex < 0)
+				return;
 			// Fields are zeroed first, so any control not reassigned below shows "0" instead of
 			// values from the previous record.
 			ClearAllFields();
@@ -1446,6 +1452,17 @@ namespace Farm_Utilities
 		}
 
         /// <summary>
+        /// Rounds a result for its label. A division by zero gives no finite number, so it throws
+        /// like a failed conversion and the label falls back to "0".
+        /// </summary>
+        private static string Rounded(double d, int decimals)
+        {
+            if (double.IsNaN(d) || double.IsInfinity(d))
+                throw new DivideByZeroException();
+            return Convert.ToString(Math.Round(d, decimals));
+        }
+
+        /// <summary>
         /// Fills the Summary labels in a fixed order, because later steps parse labels set by
         /// earlier ones: seeds/ha feeds kg/ha and seeds/m, and seeds/m feeds cm/seed. Each step has
         /// its own try, so one bad input zeroes only that result and whatever reads it.
@@ -1456,7 +1473,7 @@ namespace Farm_Utilities
             try
             {
                 // Female Required Plants/ha / Anticipated Emergence / Germ
-                lblFemalePlantSeedPerHa.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtFemaleRequiredPlantsPerHa.Text) / (Convert.ToDouble(txtFemaleAnticipatedEmergence.Text) / 100) / (Convert.ToDouble(txtFemaleGerm.Text) / 100), 0));
+                lblFemalePlantSeedPerHa.Text = Rounded(Convert.ToDouble(txtFemaleRequiredPlantsPerHa.Text) / (Convert.ToDouble(txtFemaleAnticipatedEmergence.Text) / 100) / (Convert.ToDouble(txtFemaleGerm.Text) / 100), 0);
             }
             catch (Exception)
             {
@@ -1465,7 +1482,7 @@ namespace Farm_Utilities
             try
             {
                 // Male Required Plants/ha / Anticipated Emergence / Germ
-                lblMalePlantSeedPerHa.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtMaleRequiredPlantsPerHa.Text) / (Convert.ToDouble(txtMaleAnticipatedEmergence.Text) / 100) / (Convert.ToDouble(txtMaleGerm.Text) / 100), 0));
+                lblMalePlantSeedPerHa.Text = Rounded(Convert.ToDouble(txtMaleRequiredPlantsPerHa.Text) / (Convert.ToDouble(txtMaleAnticipatedEmergence.Text) / 100) / (Convert.ToDouble(txtMaleGerm.Text) / 100), 0);
             }
             catch (Exception)
             {
@@ -1474,7 +1491,7 @@ namespace Farm_Utilities
             try
             {
                 // Female Plant (seeds/ha) / Seeds per kg
-                lblFemalePlantKgPerHa.Text = Convert.ToString(Math.Round(Convert.ToDouble(lblFemalePlantSeedPerHa.Text) / Convert.ToDouble(txtFemaleSeedsPerKg.Text), 2));
+                lblFemalePlantKgPerHa.Text = Rounded(Convert.ToDouble(lblFemalePlantSeedPerHa.Text) / Convert.ToDouble(txtFemaleSeedsPerKg.Text), 2);
             }
             catch (Exception)
             {
@@ -1483,7 +1500,7 @@ namespace Farm_Utilities
             try
             {
                 // Male Plant (seeds/ha) / Seeds per kg
-                lblMalePlantKgPerHa.Text = Convert.ToString(Math.Round(Convert.ToDouble(lblMalePlantSeedPerHa.Text) / Convert.ToDouble(txtMaleSeedsPerKg.Text), 2));
+                lblMalePlantKgPerHa.Text = Rounded(Convert.ToDouble(lblMalePlantSeedPerHa.Text) / Convert.ToDouble(txtMaleSeedsPerKg.Text), 2);
             }
             catch (Exception)
             {
@@ -1492,7 +1509,7 @@ namespace Farm_Utilities
             try
             {
                 // Female Plant (seeds/ha) / Female (m/ha)
-                lblFemalePlantRateSeedsPerM.Text = Convert.ToString(Math.Round(Convert.ToDouble(lblFemalePlantSeedPerHa.Text) / (10000 / (Convert.ToDouble(txtFemaleRowSpace.Text) / 100)), 1));
+                lblFemalePlantRateSeedsPerM.Text = Rounded(Convert.ToDouble(lblFemalePlantSeedPerHa.Text) / (10000 / (Convert.ToDouble(txtFemaleRowSpace.Text) / 100)), 1);
             }
             catch (Exception)
             {
@@ -1501,7 +1518,7 @@ namespace Farm_Utilities
             try
             {
                 // Male Plant (seeds/ha) / Male (m/ha)
-                lblMalePlantRateSeedsPerM.Text = Convert.ToString(Math.Round(Convert.ToDouble(lblMalePlantSeedPerHa.Text) / (10000 / (Convert.ToDouble(txtMaleRowSpace.Text) / 100)), 1));
+                lblMalePlantRateSeedsPerM.Text = Rounded(Convert.ToDouble(lblMalePlantSeedPerHa.Text) / (10000 / (Convert.ToDouble(txtMaleRowSpace.Text) / 100)), 1);
             }
             catch (Exception)
             {
@@ -1510,7 +1527,7 @@ namespace Farm_Utilities
             try
             {
                 // Female 100 / Plant (seeds/m)
-                lblFemalePlantRateCmPerSeed.Text = Convert.ToString(Math.Round(100 / Convert.ToDouble(lblFemalePlantRateSeedsPerM.Text), 1));
+                lblFemalePlantRateCmPerSeed.Text = Rounded(100 / Convert.ToDouble(lblFemalePlantRateSeedsPerM.Text), 1);
             }
             catch (Exception)
             {
@@ -1519,7 +1536,7 @@ namespace Farm_Utilities
             try
             {
                 // Male 100 / Plant (seeds/m)
-                lblMalePlantRateCmPerSeed.Text = Convert.ToString(Math.Round(100 / Convert.ToDouble(lblMalePlantRateSeedsPerM.Text), 1));
+                lblMalePlantRateCmPerSeed.Text = Rounded(100 / Convert.ToDouble(lblMalePlantRateSeedsPerM.Text), 1);
             }
             catch (Exception)
             {
@@ -1528,7 +1545,7 @@ namespace Farm_Utilities
             try
             {
                 // Female Plant (kg/ha) * Female ha
-                lblFemaleQtyRequiredKg.Text = Convert.ToString(Math.Round(Convert.ToDouble(lblFemalePlantKgPerHa.Text) * Convert.ToDouble(lblFemaleHa.Text), 2));
+                lblFemaleQtyRequiredKg.Text = Rounded(Convert.ToDouble(lblFemalePlantKgPerHa.Text) * Convert.ToDouble(lblFemaleHa.Text), 2);
             }
             catch (Exception)
             {
@@ -1537,7 +1554,7 @@ namespace Farm_Utilities
             try
             {
                 // Male Plant (kg/ha) * Male ha
-                lblMaleQtyRequiredKg.Text = Convert.ToString(Math.Round(Convert.ToDouble(lblMalePlantKgPerHa.Text) * Convert.ToDouble(lblMaleHa.Text), 2));
+                lblMaleQtyRequiredKg.Text = Rounded(Convert.ToDouble(lblMalePlantKgPerHa.Text) * Convert.ToDouble(lblMaleHa.Text), 2);
             }
             catch (Exception)
             {
@@ -1551,9 +1568,9 @@ namespace Farm_Utilities
 			{
 				// Female hectares are the area times R1 over R1 + R2. For example, 20 ha at 4:1
 				// gives 20 * 4 / 5 = 16 ha. Male takes the remainder, so the two always add up to
-				// the area. If R1 + R2 is 0, or a ratio box is empty, the int conversion throws
-				// and both are set to 0.
-				lblFemaleHa.Text = Convert.ToString(Math.Round((Convert.ToDouble(txtArea.Text) * Convert.ToInt32(txtR1.Text)) / (Convert.ToInt32(txtR1.Text) + Convert.ToInt32(txtR2.Text)), 2));
+				// the area. If R1 + R2 is 0, Rounded throws, and if a ratio box is empty, the int
+				// conversion throws; either way both are set to 0.
+				lblFemaleHa.Text = Rounded((Convert.ToDouble(txtArea.Text) * Convert.ToInt32(txtR1.Text)) / (Convert.ToInt32(txtR1.Text) + Convert.ToInt32(txtR2.Text)), 2);
 				// Male hectares read back the rounded female label rather than recomputing it, so
 				// any rounding error lands on the male side.
 				lblMaleHa.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtArea.Text) - Convert.ToDouble(lblFemaleHa.Text), 2));

@@ -20,9 +20,9 @@ namespace Farm_Utilities.Tests
             Type(cda, "txtSwath", "2");
 
             Tab(cda, "Summary");
-            Assert.Equal("4", Text(cda, "lblCalQuantity"));
-            Type(cda, "txtVolume", "200");
-            Assert.Equal("50", Text(cda, "lblAreaCovered"));
+            Assert.Equal("240", Text(cda, "lblCalQuantity"));
+            Type(cda, "txtVolume", "480");
+            Assert.Equal("2", Text(cda, "lblAreaCovered"));
 
             Tab(cda, "Manage");
             Find<TextBox>(cda, "txtName").Text = "Boom A";
@@ -33,6 +33,23 @@ namespace Farm_Utilities.Tests
             ListMenu(cda, 0, "Load");
             Assert.Equal(new[] { "Boom A", "0.5", "8", "4", "5", "72", "2" },
                 new[] { Text(cda, "lblCalName"), Text(cda, "txtOutput"), Text(cda, "txtOutlets"), Text(cda, "txtTot"), Text(cda, "txtKmHr"), Text(cda, "txtSec100m"), Text(cda, "txtSwath") });
+        }
+
+        [Fact]
+        public void ABlankBoxGivesNoRateAndSavesNothing()
+        {
+            ucCalibrateCDA cda = Show(new ucCalibrateCDA());
+            Find<TextBox>(cda, "txtSwath").Text = "";
+            Tab(cda, "Summary");
+            Assert.Equal("0", Text(cda, "lblCalQuantity"));
+
+            Tab(cda, "Manage");
+            Find<TextBox>(cda, "txtName").Text = "Boom A";
+            Assert.Equal("Farm Utilities", MessageOf(() => Click(cda, "cbSave")));
+            Assert.Empty(Records.calibrations);
+            ListMenu(cda, -1, "Load");
+            ListMenu(cda, -1, "Delete");
+            Assert.Equal("", Text(cda, "txtSwath"));
         }
 
         [Fact]

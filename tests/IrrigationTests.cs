@@ -51,6 +51,18 @@ namespace Farm_Utilities.Tests
         }
 
         [Fact]
+        public void NothingIsSavedBeforeABlockIsCreatedAndNothingLoadedWithNoLineSelected()
+        {
+            ucIrriWatch watch = Show(new ucIrriWatch());
+            Tab(watch, "Manage");
+            Find<TextBox>(watch, "txtBlockName").Text = "Blk7";
+            Assert.Equal("Farm Utilities", MessageOf(() => Click(watch, "cbSave")));
+            Assert.Empty(Records.irrigations);
+            ListMenu(watch, -1, "Load");
+            Assert.Empty(Find<Panel>(watch, "pnlPaddock").Controls);
+        }
+
+        [Fact]
         public void DownUpAndReverseChangeTheRowsShown()
         {
             Records.irrigations.RowScrollIncrement = 2;
@@ -63,6 +75,9 @@ namespace Farm_Utilities.Tests
             Assert.Equal(1, Row(watch, 0).RowNumber);
             Click(watch, "cbReverse");
             Assert.Equal(10, Row(watch, 0).RowNumber);
+            Click(watch, "cbDown");
+            Create(watch, "Blk8", 3);
+            Assert.Equal(1, Row(watch, 0).RowNumber);
         }
     }
 }

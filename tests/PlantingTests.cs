@@ -35,6 +35,8 @@ namespace Farm_Utilities.Tests
             Tab(planting, "Manage");
             Click(planting, "cbSave");
             Assert.EndsWith("| Smith", Assert.Single(Listed(planting)));
+            ListMenu(planting, -1, "Load");
+            Assert.Equal("Smith", Text(planting, "txtGrower"));
 
             Tab(planting, "Details");
             Click(planting, "cbClear");
@@ -46,13 +48,19 @@ namespace Farm_Utilities.Tests
         }
 
         [Fact]
-        public void AnEmptyRatioBoxGivesNoHectares()
+        public void BoxesThatCannotBeReadGiveNoHectaresAndSaveNothing()
         {
             ucPlanting planting = Show(new ucPlanting());
             Find<TextBox>(planting, "txtR1").Text = "4";
             Type(planting, "txtArea", "20");
             Type(planting, "txtR2", "");
             Assert.Equal(new[] { "0", "0" }, new[] { Text(planting, "lblFemaleHa"), Text(planting, "lblMaleHa") });
+
+            Find<TextBox>(planting, "txtGrower").Text = "Smith";
+            Find<TextBox>(planting, "txtMaleSplit1Day").Text = "3000000000";
+            Tab(planting, "Manage");
+            Assert.Equal("Farm Utilities", MessageOf(() => Click(planting, "cbSave")));
+            Assert.Empty(Records.plantings);
         }
     }
 }

@@ -112,6 +112,33 @@ namespace Farm_Utilities.Tests
             }
         }
 
+        /// <summary>
+        /// Takes a step that may open a message box, closes the box as OK does, and returns its
+        /// caption, or null when no box opened.
+        /// </summary>
+        protected static string MessageOf(Action step)
+        {
+            string caption = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms)
+                    {
+                        if (box.Modal)
+                        {
+                            caption = box.Text;
+                            box.Close();
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                step();
+            }
+            return caption;
+        }
+
         protected static List<string> Listed(Control screen)
         {
             List<string> lines = new List<string>();
