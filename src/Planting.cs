@@ -59,7 +59,7 @@ namespace Farm_Utilities
 			int idx = base.Add(value);// sorts as new ways are added, so it's always sorted.
 			// Passing false makes PlantingDateSort order by ascending date, so the list stays
 			// oldest first after every add.
-			this.Sort(new PlantingDateSort((bool)false));// sort by date
+			this.Sort(new PlantingDateSort(false));// sort by date
 			return idx;
 		}
 		/// <summary>

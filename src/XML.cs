@@ -70,11 +70,11 @@ namespace Farm_Utilities
                                         // LoadRecs takes over the reader until the record's first
                                         // end element, so Calibration and Planting must contain
                                         // only flat child elements.
-                                        Records.calibrations.Add((Calibration)LoadRecs(new Calibration()));
+                                        Records.calibrations.Add(LoadRecs(new Calibration()));
                                     }
                                     if (tr.Name.Equals("Planting"))
                                     {
-                                        Records.plantings.Add((Planting)LoadRecs(new Planting()));
+                                        Records.plantings.Add(LoadRecs(new Planting()));
                                     }
                                     if (tr.Name.Equals("Irrigation"))
                                     {
@@ -90,7 +90,7 @@ namespace Farm_Utilities
                                             {
                                                 if (tr.Name.Equals("Name"))
                                                 {
-                                                    i.Name = (string)tr.ReadInnerXml();
+                                                    i.Name = tr.ReadInnerXml();
                                                 }
                                                 if (tr.Name.Equals("Date"))
                                                 {
@@ -98,7 +98,7 @@ namespace Farm_Utilities
                                                 }
                                                 if (tr.Name.Equals("IrriRow"))
                                                 {
-                                                    i.Rows.Add((IrriRow)LoadRecs(new IrriRow()));
+                                                    i.Rows.Add(LoadRecs(new IrriRow()));
                                                 }
                                             }
                                         }
@@ -345,7 +345,7 @@ namespace Farm_Utilities
                     for (int r = 0; r < i.Rows.Count; r++)
                     {
                         tw.WriteStartElement("IrriRow");
-                        IrriRow ir = (IrriRow)i.Rows[r];
+                        IrriRow ir = i.Rows[r];
                         tw.WriteElementString("RowNumber", ir.RowNumber.ToString());
                         tw.WriteElementString("Status", ir.Status.ToString());
                         // Times use the default ToString, which includes the date and follows the

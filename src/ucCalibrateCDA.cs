@@ -143,7 +143,7 @@ namespace Farm_Utilities
                 // rounded to 3 places. For example, 3 × 600 ÷ 1.5 ÷ 4 = 300. Text that will not
                 // parse shows "0". A zero swath or speed divides into Infinity or NaN rather than
                 // throwing.
-                this.lblCalQuantity.Text = Convert.ToString(Math.Round((double) ((((double.Parse(this.txtTot.Text) * 600.0) / double.Parse(this.txtSwath.Text)) / double.Parse(this.txtKmHr.Text))), 3));
+                this.lblCalQuantity.Text = Convert.ToString(Math.Round(double.Parse(this.txtTot.Text) * 600.0 / double.Parse(this.txtSwath.Text) / double.Parse(this.txtKmHr.Text), 3));
             }
             catch(Exception)
             {
@@ -656,7 +656,7 @@ namespace Farm_Utilities
                 // Converts km/h to seconds per 100 m as 3.6 ÷ km/h × 100. For example, 10 km/h
                 // gives 36. Zero gives Infinity, which is not caught. Only parse failures fall
                 // back to "0".
-                this.txtSec100m.Text = Convert.ToString(Math.Round((double) (3.6 / Convert.ToDouble(this.txtKmHr.Text) * 100.0), 3));
+                this.txtSec100m.Text = Convert.ToString(Math.Round(3.6 / Convert.ToDouble(this.txtKmHr.Text) * 100.0, 3));
             }
             catch(Exception)
             {
@@ -675,7 +675,7 @@ namespace Farm_Utilities
             {
                 // Output and outlets each recompute the total, so editing either box updates it.
                 // For example, 0.5 × 8 = 4. A blank or partial number shows "0".
-                this.txtTot.Text = Convert.ToString((double) (Convert.ToDouble(this.txtOutput.Text) * Convert.ToDouble(this.txtOutlets.Text)));
+                this.txtTot.Text = Convert.ToString(Convert.ToDouble(this.txtOutput.Text) * Convert.ToDouble(this.txtOutlets.Text));
             }
             catch(Exception)
             {
@@ -687,7 +687,7 @@ namespace Farm_Utilities
         {
             try
             {
-                this.txtTot.Text = Convert.ToString((double) (Convert.ToDouble(this.txtOutput.Text) * Convert.ToDouble(this.txtOutlets.Text)));
+                this.txtTot.Text = Convert.ToString(Convert.ToDouble(this.txtOutput.Text) * Convert.ToDouble(this.txtOutlets.Text));
             }
             catch(Exception)
             {
@@ -706,7 +706,7 @@ namespace Farm_Utilities
             {
                 // This is the inverse of the km/h conversion, 100 ÷ s × 3.6. For example, 36 gives
                 // 10 km/h. It is written on key-up, so the two boxes keep each other in step.
-                this.txtKmHr.Text = Convert.ToString(Math.Round((double) (100.0 / Convert.ToDouble(this.txtSec100m.Text) * 3.6), 3));
+                this.txtKmHr.Text = Convert.ToString(Math.Round(100.0 / Convert.ToDouble(this.txtSec100m.Text) * 3.6, 3));
             }
             catch(Exception)
             {
@@ -731,7 +731,7 @@ namespace Farm_Utilities
                 // Area is tank volume ÷ the rate label. The rate label only holds a value after
                 // the Summary tab has run the summary, so before that this falls to "0". For
                 // example, 200 ÷ 5 = 40 hectares.
-                this.lblAreaCovered.Text = Convert.ToString((double) (double.Parse(this.txtVolume.Text) / double.Parse(this.lblCalQuantity.Text)));
+                this.lblAreaCovered.Text = Convert.ToString(double.Parse(this.txtVolume.Text) / double.Parse(this.lblCalQuantity.Text));
             }
             catch(Exception)
             {

@@ -1210,7 +1210,7 @@ namespace Farm_Utilities
 					p.AreaRatio = txtR1.Text + ":" + txtR2.Text;
 					p.AreaTotal = Convert.ToDouble(txtArea.Text);
 					p.Crop = txtCrop.Text;
-					p.Date = Convert.ToDateTime(dtp.Value);
+					p.Date = dtp.Value;
 					p.FemaleAnticipatedEmergence = Convert.ToDouble(txtFemaleAnticipatedEmergence.Text);
 					p.FemaleCode = txtFemaleCode.Text;
 					p.FemaleGerm = Convert.ToDouble(txtFemaleGerm.Text);
@@ -1229,16 +1229,16 @@ namespace Farm_Utilities
 					p.Product = Convert.ToInt64(txtProduct.Text);
 					p.FemaleSplitDay = Convert.ToInt32(txtFemaleSplitDay.Text);
 					p.FemaleSplitPerc = Convert.ToDouble(txtFemaleSplitPerc.Text);
-					p.FemaleSplitDate = Convert.ToDateTime(dtpFemaleSplitDate.Value);
+					p.FemaleSplitDate = dtpFemaleSplitDate.Value;
 					p.MaleSplit1Day = Convert.ToInt32(txtMaleSplit1Day.Text);
 					p.MaleSplit1Perc = Convert.ToDouble(txtMaleSplit1Perc.Text);
-					p.MaleSplit1Date = Convert.ToDateTime(dtpMaleSplit1Date.Value);
+					p.MaleSplit1Date = dtpMaleSplit1Date.Value;
 					p.MaleSplit2Day = Convert.ToInt32(txtMaleSplit2Day.Text);
 					p.MaleSplit2Perc = Convert.ToDouble(txtMaleSplit2Perc.Text);
-					p.MaleSplit2Date = Convert.ToDateTime(dtpMaleSplit2Date.Value);
+					p.MaleSplit2Date = dtpMaleSplit2Date.Value;
 					p.MaleSplit3Day = Convert.ToInt32(txtMaleSplit3Day.Text);
 					p.MaleSplit3Perc = Convert.ToDouble(txtMaleSplit3Perc.Text);
-					p.MaleSplit3Date = Convert.ToDateTime(dtpMaleSplit3Date.Value);
+					p.MaleSplit3Date = dtpMaleSplit3Date.Value;
 
 					// The record is added to the in-memory list before the list box refresh and
 					// the XML write, so the list box index lines up with Records.plantings.
