@@ -610,11 +610,10 @@ namespace Farm_Utilities
             // Load and Delete do nothing while no line of the list is selected.
             if (this.lb.SelectedIndex < 0)
                 return;
-            string name = Calibrations.GetCalibration(this.lb.SelectedIndex, this._CalType).Name;
             if (MessageBox.Show("Delete the calibration?", App.Name(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
             {
-                // Remove by the same selected index that was read above, then save, then refill,
-                // so the list rows match the stored order again.
+                // Remove by the selected index, then save, then refill, so the list rows match the
+                // stored order again.
                 Calibrations.RemoveCalibration(this.lb.SelectedIndex, this._CalType);
                 XML.Save(this.pb);
                 Calibrations.FillListBox(this.lb, this._CalType);
