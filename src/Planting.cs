@@ -91,9 +91,9 @@ namespace Farm_Utilities
 
 	}
 	public class PlantingDateSort: System.Collections.IComparer{
-		bool _Sort = true;
-		public PlantingDateSort(bool SortAsc){
-			_Sort = SortAsc;
+		bool _NewestFirst = true;
+		public PlantingDateSort(bool newestFirst){
+			_NewestFirst = newestFirst;
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace Farm_Utilities
 		/// </summary>
 		int System.Collections.IComparer.Compare(object x, object y)
 		{
-		if (_Sort)
+		if (_NewestFirst)
 			return ((Planting)y).Date.CompareTo(((Planting)x).Date) ;
 		else
 			return ((Planting)x).Date.CompareTo(((Planting)y).Date);
