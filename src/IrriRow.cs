@@ -80,7 +80,7 @@ namespace Farm_Utilities
 
         private void pnlIrriRowEnd_Click(object sender, EventArgs e)
         {
-            Status = 2;
+            Status = Statuses.Finished;
             FinishTime = DateTime.Now;
             SetIrriRowStatus();
 
@@ -115,7 +115,7 @@ namespace Farm_Utilities
                     pnlIrriRowMid.BackColor = colorMid;
                     pnlIrriRowEnd.BackColor = colorInit;
                     break;
-                case 2:
+                case Statuses.Finished:
                     // Stretching the label over the end panel reveals the finish time while the
                     // row is finished.
                     lblTimeFinished.Width = lblTimeFinished.Parent.Width;
